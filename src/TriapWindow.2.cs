@@ -5,6 +5,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Collections.Generic;
 using System.ComponentModel;
+using SortColumns;
 
 namespace Triap
 {

@@ -8,7 +8,6 @@ using System.IO;
 using System.Diagnostics;
 
 using AxSHDocVw;
-using SHDocVw;
 using Rss;
 
 namespace Triap
