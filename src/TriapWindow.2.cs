@@ -54,7 +54,7 @@ namespace Triap
 			{
 				ListView lv = (ListView)sender;
 				int i = (int)lv.Tag; 
-				ListViewItem lvitem = lv.GetItemAt(e.X,e.Y);
+				ListViewItem lvitem = e == null ? lv.SelectedItems[0] : lv.GetItemAt(e.X,e.Y);
 				if(lvitem == null)
 				{
 					return;
@@ -314,6 +314,36 @@ namespace Triap
 			}
 		}
 		
+		/// <summary>
+		/// Make/UnMake Library: the chosen folder's media are added to the library; when none of
+		/// them is new, the folder was in the library already and its media are taken out. The
+		/// library is then queried and loaded again.
+		/// </summary>
+		private void AddFolderToLibrary_Click(object sender, System.EventArgs e)
+		{
+			if(FolderBrowserDialog.ShowDialog() == DialogResult.OK)
+			{
+				List<WMPLib.IWMPMedia> inlibrary = new List<WMPLib.IWMPMedia>();
+				bool added = false;
+				foreach(string str in Directory.GetFiles(FolderBrowserDialog.SelectedPath))
+				{
+					WMPLib.IWMPPlaylist found = Player.mediaCollection.getByAttribute("SourceURL", str);
+					if(found.count > 0)
+						inlibrary.Add(found.get_Item(0));
+					else if(Player.mediaCollection.add(str) != null)
+						added = true;
+				}
+				if(!added)
+				{
+					foreach(WMPLib.IWMPMedia media in inlibrary)
+						Player.mediaCollection.remove(media, false);
+				}
+				playlist = Player.mediaCollection.getByAttribute("MediaType", "audio");
+				videoplaylist = Player.mediaCollection.getByAttribute("MediaType", "video");
+				LoadLibraryClick(null, null);
+			}
+		}
+		
 		private void PlayListViews_DragDrop(object sender, System.Windows.Forms.DragEventArgs e)
 		{
 			ListView lv = (ListView)sender;
@@ -481,6 +511,16 @@ namespace Triap
 				playlisttabs[tabtochange].Text = pl.name;
 			}
 		}
+		private void LoadPlayListMenuDel_ItemClick(object sender, System.EventArgs e)
+		{
+			ToolStripItem tsi = (ToolStripItem)sender;
+			WMPLib.IWMPPlaylistArray listOfPlaylists = Player.playlistCollection.getByName(tsi.Text);
+			for(int playlistindex = 0;playlistindex < listOfPlaylists.count;playlistindex++)
+			{
+				Player.playlistCollection.remove(listOfPlaylists.Item(playlistindex));
+			}
+		}
+
 		void PlayListViews_ColumnClick(object sender, System.Windows.Forms.ColumnClickEventArgs e)
 		{
 			ListView lvw = (ListView)sender;
@@ -658,6 +698,12 @@ namespace Triap
 			}
 		}
 
+		private void DeletePlayListButton_Click(object sender, System.EventArgs e)
+		{
+			this.FillPlayListMenu(false);
+			LoadPlayListMenu.Show(Cursor.Position);
+		}
+
 		private void SavePlayListButton_Click(object sender, System.EventArgs e)
 		{
 			SavePlayListNameMenu.Show(Cursor.Position);
@@ -700,6 +746,12 @@ namespace Triap
 				LoadVideoItem(media);
 			}
 			Cursor.Current = Cursors.Default;
+		}
+
+		private void ClearListButton_Click(object sender, System.EventArgs e)
+		{
+			VideoPlayList.Items.Clear();
+			this.videonowplaying.clear();
 		}
 
 		private void LoadVideoItem(WMPLib.IWMPMedia media)
@@ -830,6 +882,31 @@ namespace Triap
 			}		
 		}
 
+		private void Player_PlayStateChange(object sender, AxWMPLib._WMPOCXEvents_PlayStateChangeEvent e)
+		{
+			lblPlayState.Text = ((WMPLib.WMPPlayState)e.newState).ToString().Replace("wmpps", "");
+			this.SetUIState((WMPLib.WMPPlayState)e.newState);
+		}
+
+		private void MediaPlayer_MediaChange(object sender, AxWMPLib._WMPOCXEvents_MediaChangeEvent e)
+		{
+			this.SetMediaInfoText(Player.currentMedia);
+			// 0 is the main library and -1 the video list; other numbers index the playlist tabs.
+			if(CurrentPlayingTab == 0)
+				lblCurrentTabName.Text = MainLibrary.Text;
+			else if(CurrentPlayingTab == -1)
+				lblCurrentTabName.Text = VideoTab.Text;
+			else
+				lblCurrentTabName.Text = playlisttabs[CurrentPlayingTab].Text;
+		}
+
+		private void PlayListTabChange(object sender, System.Windows.Forms.TabControlEventArgs e)
+		{
+			bool playlisttab = MediaPlayerTabControl.SelectedTab.Name != "MainLibrary";
+			PlayListButtonControlsGroupBox.Visible = playlisttab;
+			AddCheckedItemsButton.Visible = playlisttab;
+		}
+
 		private void MediaPlayerTabControl_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
 		{
 			try
@@ -918,6 +995,65 @@ namespace Triap
 			this.ArtistCheckBoxList.Hide();
 			this.AlbumCheckBoxList.Show();
 			this.AddCheckedItemsButton.Text = "Add Checked Albums";
+		}
+
+		private void btCheckUnCheck_Click(object sender, System.EventArgs e)
+		{
+			CheckedListBox clb = ArtistCheckBoxList;
+			if(rbAlbum.Checked)
+				clb = AlbumCheckBoxList;
+			if(rbGenre.Checked)
+				clb = GenreCheckBoxList;
+			for(int i = 0; i < clb.Items.Count; i++)
+			{
+				clb.SetItemChecked(i, checkuncheck);
+			}
+			checkuncheck = !checkuncheck;
+		}
+
+		private void rbMediaInfo_CheckedChanged(object sender, System.EventArgs e)
+		{
+			grBoxCurrentMediaInfo.Visible = rbMediaInfo.Checked;
+		}
+
+		private void rbMediaLyrics_CheckedChanged(object sender, System.EventArgs e)
+		{
+			LyricsBox.Visible = rbMediaLyrics.Checked;
+		}
+
+		/// <summary>
+		/// Selects the next row of the shown list, from startindex on and wrapping round once,
+		/// whose song name contains the search text, ignoring case.
+		/// </summary>
+		private void btSearchGo_Click(object sender, System.EventArgs e)
+		{
+			string text = tbSongSearch.Text.ToLower();
+			if(text.Length == 0)
+				return;
+			ListView lv = MainSongsListView;
+			if(MediaPlayerTabControl.SelectedTab.Name != "MainLibrary")
+				lv = playlistviews[(int)MediaPlayerTabControl.SelectedTab.Tag];
+			for(int i = 0; i < lv.Items.Count; i++)
+			{
+				ListViewItem lvitem = lv.Items[(startindex + i) % lv.Items.Count];
+				if(lvitem.Text.ToLower().Contains(text))
+				{
+					lv.SelectedItems.Clear();
+					lvitem.Selected = true;
+					lvitem.EnsureVisible();
+					startindex = lvitem.Index + 1;
+					return;
+				}
+			}
+			DisplayStatus("\"" + tbSongSearch.Text + "\" not found");
+		}
+
+		private void tbSongSearch_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
+		{
+			if(e.KeyCode == Keys.Return)
+				btSearchGo_Click(null, null);
+			else
+				startindex = 0;
 		}
 
 		private void btCheckSelected_Click(object sender, System.EventArgs e)
@@ -1153,6 +1289,73 @@ namespace Triap
 			}
 		}
 
+		private void btCancelLoadLibrary_Click(object sender, System.EventArgs e)
+		{
+			PlayListLoaderBackGroundWorker.CancelAsync();
+		}
+
+		/// <summary>
+		/// Runs on the worker thread: builds the library rows and the distinct artists, albums
+		/// and genres from the audio query, without touching any control.
+		/// </summary>
+		private void PlayListLoaderBackGroundWorker_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
+		{
+			int count = playlist.count;
+			List<object>[] tags = { new List<object>(), new List<object>(), new List<object>() };
+			int[] columns = { 2, 3, 5 };
+			mediaitems = new ListViewItem[count];
+			int i;
+			for(i = 0; i < count && !PlayListLoaderBackGroundWorker.CancellationPending; i++)
+			{
+				WMPLib.IWMPMedia media = playlist.get_Item(i);
+				// Same sub-item order as AddMediaToListView.
+				mediaitems[i] = new ListViewItem(new string[] { media.name, (i + 1).ToString(), media.getItemInfo("Artist"), media.getItemInfo("Album"), media.durationString, media.getItemInfo("Genre"), media.sourceURL });
+				// Artist, album and genre are sub-items 2, 3 and 5; an empty one is listed as
+				// "-=Unknown=-", which AddCheckedItemsButton_Click maps back.
+				for(int j = 0; j < 3; j++)
+				{
+					string value = mediaitems[i].SubItems[columns[j]].Text;
+					if(value == "")
+						value = "-=Unknown=-";
+					if(!tags[j].Contains(value))
+						tags[j].Add(value);
+				}
+				perc = (float)(i + 1) / count;
+				cent = (int)(perc * 100);
+				PlayListLoaderBackGroundWorker.ReportProgress(cent);
+			}
+			// A cancelled load keeps the rows read so far.
+			e.Cancel = i < count;
+			Array.Resize(ref mediaitems, i);
+			artistitems = tags[0].ToArray();
+			albumitems = tags[1].ToArray();
+			genreitems = tags[2].ToArray();
+		}
+
+		private void PlayListLoaderBackGroundWorker_ProgressChanged(object sender, System.ComponentModel.ProgressChangedEventArgs e)
+		{
+			PleaseWaitBar.Value = e.ProgressPercentage;
+		}
+
+		private void PlayListLoaderBackGroundWorker_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
+		{
+			MainSongsListView.Items.Clear();
+			MainSongsListView.Items.AddRange(mediaitems);
+			ArtistCheckBoxList.Items.Clear();
+			ArtistCheckBoxList.Items.AddRange(artistitems);
+			AlbumCheckBoxList.Items.Clear();
+			AlbumCheckBoxList.Items.AddRange(albumitems);
+			GenreCheckBoxList.Items.Clear();
+			GenreCheckBoxList.Items.AddRange(genreitems);
+			lblPleaseWait.Visible = false;
+			PleaseWaitBar.Visible = false;
+			btCancelLoadLibrary.Visible = false;
+			MainSongsListView.Visible = true;
+			lblTotalSongs.Text = "Total Songs : " + MainSongsListView.Items.Count.ToString();
+			// After a full load the button is off, so ProcessParameters does not load again.
+			btLoadLibrary.Enabled = e.Cancelled;
+		}
+
 		private void PlaySong(int index, WMPLib.IWMPPlaylist pl)
 		{
 			// close() is called before the new media is set, so the previous media is released
@@ -1167,6 +1370,17 @@ namespace Triap
 			Player.currentMedia = media;
 			this.SetMediaInfoText(media);
 
+		}
+
+		private void SetMediaInfoText(WMPLib.IWMPMedia media)
+		{
+			tbSong.Text = media.name;
+			tbArtist.Text = media.getItemInfo("Artist");
+			tbAlbum.Text = media.getItemInfo("Album");
+			tbLength.Text = media.durationString;
+			tbGenre.Text = media.getItemInfo("Genre");
+			tbSourceURL.Text = media.sourceURL;
+			LyricsBox.Text = media.getItemInfo("WM/Lyrics");
 		}
 	}
 }

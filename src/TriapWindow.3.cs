@@ -14,6 +14,43 @@ namespace Triap
 {
     public partial class TriapWindow : System.Windows.Forms.Form
     {
+        private void SaveSessionOption_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                SaveFileDialog save = new SaveFileDialog();
+
+                save.AddExtension = true;
+                save.Filter = "SessionFiles(*.ses)|*.ses";
+                save.DefaultExt = "ses";
+                save.Title = "Save this Browsing Session";
+                if (DialogResult.OK == save.ShowDialog())
+                {
+                    // One url a line, as QuickSave_Click writes them, so LoadSessionOption_Click
+                    // reads them back.
+                    StreamWriter sw = new StreamWriter(save.FileName);
+                    for (int j = 0; j < BrowserTabControl.TabCount; j++)
+                    {
+                        int index = (int)BrowserTabControl.TabPages[j].Tag;
+                        if (browsers[index] != null && !string.IsNullOrEmpty(browsers[index].LocationURL))
+                            sw.WriteLine(new System.Uri(browsers[index].LocationURL).ToString());
+                    }
+                    sw.Close();
+                }
+            }
+            catch (System.Exception exc)
+            {
+                MessageBox.Show(exc.Message, "SaveSessionClick");
+            }
+        }
+
+        private void SaveSessionMenu_Opening(object sender, CancelEventArgs e)
+        {
+            // The session and bookmark menu opens only over the Web Browser tab's header (tab 1).
+            if (!TriapControl.GetTabRect(1).Contains(mousepos))
+                e.Cancel = true;
+        }
+
         private void LoadSessionOption_Click(object sender, EventArgs e)
         {
             try
@@ -146,11 +183,12 @@ namespace Triap
                     filecount++;
 
                 }
-                // An empty file leaves titles and links null, so the menu is not refilled and code
-                // that indexes them fails inside its own catch.
+                // An empty file leaves titles and links null and the list emptied, so code that
+                // indexes them fails inside its own catch.
                 if (filecount == 0)
                 {
                     sr.Close();
+                    BookMarkListInTabMenu.Items.Clear();
                     return;
                 }
                 sr.Close();
@@ -304,6 +342,133 @@ namespace Triap
             {
                 return;
             }
+        }
+
+        private void AddTab(bool select)
+        {
+            AddTab("", select);
+        }
+
+        /// <summary>
+        /// Grows the per-tab arrays, then builds the browser, its tab page and its refresh timer in
+        /// slot pagecount; the slot is kept in the Tag of all three. With a url, the new tab goes
+        /// there.
+        /// </summary>
+        private void AddTab(string url, bool select)
+        {
+            arraysize++;
+            BrowserArrayResize();
+            int index = pagecount;
+            browsers[index] = new AxWebBrowser();
+            browsers[index].Dock = DockStyle.Fill;
+            browsers[index].Tag = index;
+            browsers[index].NavigateComplete2 += new DWebBrowserEvents2_NavigateComplete2EventHandler(Browser_NavigateComplete2);
+            browsers[index].ProgressChange += new DWebBrowserEvents2_ProgressChangeEventHandler(Browser_ProgressChange);
+            pages[index] = new TabPage("New Tab");
+            pages[index].Tag = index;
+            pages[index].Controls.Add(browsers[index]);
+            timers[index] = new Timer();
+            timers[index].Tag = index;
+            timers[index].Tick += new EventHandler(Timer_Tick);
+            BrowserTabControl.TabPages.Add(pages[index]);
+            if (select)
+                BrowserTabControl.SelectedTab = pages[index];
+            pagecount++;
+            NavigateTo(url, index);
+        }
+
+        private void BrowserArrayResize()
+        {
+            Array.Resize(ref pages, arraysize);
+            Array.Resize(ref browsers, arraysize);
+            Array.Resize(ref timers, arraysize);
+            Array.Resize(ref min, arraysize);
+            Array.Resize(ref sec, arraysize);
+            Array.Resize(ref numoftimes, arraysize);
+            Array.Resize(ref currenturls, arraysize);
+            Array.Resize(ref progressvalues, arraysize);
+        }
+
+        private void Browser_NavigateComplete2(object sender, DWebBrowserEvents2_NavigateComplete2Event e)
+        {
+            AxWebBrowser br = (AxWebBrowser)sender;
+            int index = (int)br.Tag;
+            currenturls[index] = e.uRL.ToString();
+            pages[index].Text = br.LocationName;
+            if (BrowserTabControl.SelectedTab == pages[index])
+                WebUrl.Text = currenturls[index];
+        }
+
+        private void Browser_ProgressChange(object sender, DWebBrowserEvents2_ProgressChangeEvent e)
+        {
+            int index = (int)((AxWebBrowser)sender).Tag;
+            // Kept as a percentage per tab, so TabSelectedEvent can show the bar of the tab it
+            // switches to.
+            if (e.progressMax > 0)
+                progressvalues[index] = e.progress * 100 / e.progressMax;
+            if (BrowserTabControl.SelectedTab == pages[index])
+                progressBar.Value = progressvalues[index];
+        }
+
+        private void TabSelectedEvent(object sender, TabControlEventArgs e)
+        {
+            try
+            {
+                CurrentTabIndex = (int)e.TabPage.Tag;
+                WebUrl.Text = currenturls[CurrentTabIndex];
+                progressBar.Value = progressvalues[CurrentTabIndex];
+            }
+            catch (System.Exception)
+            {
+                return;
+            }
+        }
+
+        private void AddTabButton_Click(object sender, EventArgs e)
+        {
+            AddTab(true);
+        }
+
+        private void GoButton_Click(object sender, EventArgs e)
+        {
+            // In feed mode the button opens the chosen feed item instead.
+            if (RSSList.SelectedIndex != 0)
+            {
+                WebUrl_SelectionChanged(sender, e);
+                return;
+            }
+            try
+            {
+                NavigateTo(WebUrl.Text, GetCurrentSelectedTabNo());
+            }
+            catch (System.Exception)
+            {
+                return;
+            }
+        }
+
+        private void WebBack_Click(object sender, EventArgs e)
+        {
+            try { browsers[GetCurrentSelectedTabNo()].GoBack(); }
+            catch (System.Exception) { return; }
+        }
+
+        private void WebFront_Click(object sender, EventArgs e)
+        {
+            try { browsers[GetCurrentSelectedTabNo()].GoForward(); }
+            catch (System.Exception) { return; }
+        }
+
+        private void WebRefresh_Click(object sender, EventArgs e)
+        {
+            try { browsers[GetCurrentSelectedTabNo()].Refresh(); }
+            catch (System.Exception) { return; }
+        }
+
+        private void WebStop_Click(object sender, EventArgs e)
+        {
+            try { browsers[GetCurrentSelectedTabNo()].Stop(); }
+            catch (System.Exception) { return; }
         }
 
         /// <summary>
@@ -512,6 +677,32 @@ namespace Triap
             return curTabNo;
         }
 
+        private void BrowserTabControl_MouseDown(object sender, MouseEventArgs e)
+        {
+            // Kept for the tab menu, whose items act on the tab under this point.
+            mousepos = e.Location;
+            if (e.Button == MouseButtons.Middle)
+                closeTabToolStripMenuItem_Click(sender, e);
+        }
+
+        private void closeTabToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                TabPage page = GetTabPageAtPosition(mousepos);
+                int index = (int)page.Tag;
+                timers[index].Stop();
+                BrowserTabControl.TabPages.Remove(page);
+                page.Dispose();
+                // QuickSave and SaveSession pass over the emptied slot.
+                browsers[index] = null;
+            }
+            catch (System.Exception)
+            {
+                return;
+            }
+        }
+
         private void AutoRefreshStartStop_Click(object sender, EventArgs e)
         {
             try
@@ -610,6 +801,45 @@ namespace Triap
         {
             StatusLabel.Text = text;
             t.Start();
+        }
+
+        private void SearchBar_MouseDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode != Keys.Return)
+                return;
+            // In the order of SearchOptionsCombo's entries.
+            string[] engines = { "http://www.google.com/search?q=", "http://search.yahoo.com/search?p=",
+                "http://search.msn.com/results.aspx?q=", "http://en.wikipedia.org/wiki/Special:Search?search=",
+                "http://www.imdb.com/find?s=all&q=" };
+            AddTab(engines[SearchOptionsCombo.SelectedIndex] + System.Web.HttpUtility.UrlEncode(SearchBar.Text), true);
+            TriapControl.SelectedTab = Browser;
+        }
+
+        private void SearchOptions_MouseEnter(object sender, EventArgs e)
+        {
+            try
+            {
+                // As VolumeBarMouseEntered: the combo takes focus so the mouse wheel moves it.
+                c = ActiveControl;
+                SearchOptionsCombo.Focus();
+            }
+            catch (System.Exception)
+            {
+                return;
+            }
+        }
+
+        private void SearchOptions_MouseLeave(object sender, EventArgs e)
+        {
+            try
+            {
+                c.Focus();
+                c = null;
+            }
+            catch (System.Exception)
+            {
+                return;
+            }
         }
 
         private void FirefoxBookmarksButton_Click(object sender, MouseEventArgs e)

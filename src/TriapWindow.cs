@@ -1104,5 +1104,355 @@ namespace Triap
 			return false;
 		}
 
+		/// <summary>
+		/// Grows the document arrays in step, then builds the rich-text box and tab page in slot
+		/// docucount, selects the new tab and returns the slot. The slot is kept in the page's Tag,
+		/// which is how the other document handlers find the arrays' slot.
+		/// </summary>
+		private int AddDocumentTab()
+		{
+			this.docuarraysize++;
+			Array.Resize(ref documents,docuarraysize);
+			Array.Resize(ref docupages,docuarraysize);
+			Array.Resize(ref docufilenames,docuarraysize);
+
+			documents[docucount] = new System.Windows.Forms.RichTextBox();
+			documents[docucount].Dock = System.Windows.Forms.DockStyle.Fill;
+			docupages[docucount] = new System.Windows.Forms.TabPage("Document : " + (docucount + 1).ToString());
+			docupages[docucount].Tag = docucount;
+			docupages[docucount].Controls.Add(documents[docucount]);
+			this.EditDocumentTabControl.TabPages.Add(docupages[docucount]);
+
+			EditDocumentTabControl.SelectedTab = docupages[docucount];
+			docucount++;
+			return docucount-1;
+		}
+
+		private void AddNewDocumentTabButton_Click(object sender, System.EventArgs e)
+		{
+			AddDocumentTab();
+		}
+
+		private System.Windows.Forms.RichTextBox ShownDocument()
+		{
+			// With every document tab closed the buttons act on a box that is never shown, so they
+			// do nothing instead of throwing.
+			if(EditDocumentTabControl.SelectedTab == null)
+				return new System.Windows.Forms.RichTextBox();
+			return documents[(int)EditDocumentTabControl.SelectedTab.Tag];
+		}
+
+		/// <summary>
+		/// A .txt file is read and written as plain text, any other file as rich text.
+		/// </summary>
+		private System.Windows.Forms.RichTextBoxStreamType DocumentType(string filename)
+		{
+			if(filename.ToLower().EndsWith(".txt"))
+				return System.Windows.Forms.RichTextBoxStreamType.PlainText;
+			return System.Windows.Forms.RichTextBoxStreamType.RichText;
+		}
+
+		private void SaveDocumentButton_Click(object sender, System.EventArgs e)
+		{
+			if(EditDocumentTabControl.SelectedTab != null)
+				SaveDocument((int)EditDocumentTabControl.SelectedTab.Tag);
+		}
+
+		/// <summary>
+		/// Saves the document in slot index to its file, asking for one the first time; the tab then
+		/// shows the file's name. Returns false when the dialog is cancelled or the save fails.
+		/// </summary>
+		private bool SaveDocument(int index)
+		{
+			try
+			{
+				if(docufilenames[index] == null)
+				{
+					System.Windows.Forms.SaveFileDialog save = new System.Windows.Forms.SaveFileDialog();
+					save.Filter = "Rich Text Documents(*.rtf)|*.rtf|Text Documents(*.txt)|*.txt";
+					save.Title = "Save Document";
+					if(save.ShowDialog() != System.Windows.Forms.DialogResult.OK)
+						return false;
+					docufilenames[index] = save.FileName;
+				}
+				documents[index].SaveFile(docufilenames[index],DocumentType(docufilenames[index]));
+				docupages[index].Text = System.IO.Path.GetFileName(docufilenames[index]);
+				DisplayStatus("Saved : " + docufilenames[index]);
+				return true;
+			}
+			catch(Exception r)
+			{
+				System.Windows.Forms.MessageBox.Show(r.Message,"Save Document");
+				return false;
+			}
+		}
+
+		private void LoadDocumentMenuItem_Click(object sender, System.EventArgs e)
+		{
+			try
+			{
+				System.Windows.Forms.OpenFileDialog open = new System.Windows.Forms.OpenFileDialog();
+				open.Filter = "Documents(*.rtf;*.txt)|*.rtf;*.txt";
+				open.Title = "Open a Document";
+				if(open.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+				{
+					int index = AddDocumentTab();
+					documents[index].LoadFile(open.FileName,DocumentType(open.FileName));
+					docufilenames[index] = open.FileName;
+					docupages[index].Text = System.IO.Path.GetFileName(open.FileName);
+				}
+			}
+			catch(Exception r)
+			{
+				System.Windows.Forms.MessageBox.Show(r.Message,"Load Document");
+			}
+		}
+
+		private void EditDocumentTabControlMouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
+		{
+			mousepos = e.Location;
+		}
+
+		/// <summary>
+		/// The document tab whose header holds the point where the tab menu was opened, or null.
+		/// </summary>
+		private System.Windows.Forms.TabPage GetDocumentTabAtPosition(System.Drawing.Point p)
+		{
+			for(int i = 0; i < EditDocumentTabControl.TabCount; i++)
+			{
+				if(EditDocumentTabControl.GetTabRect(i).Contains(p))
+					return EditDocumentTabControl.TabPages[i];
+			}
+			return null;
+		}
+
+		private void CloseWithSavingMenuItem_Click(object sender, System.EventArgs e)
+		{
+			System.Windows.Forms.TabPage page = GetDocumentTabAtPosition(mousepos);
+			// A cancelled or failed save leaves the tab open, so nothing is lost.
+			if(page != null && SaveDocument((int)page.Tag))
+				EditDocumentTabControl.TabPages.Remove(page);
+		}
+
+		private void CloseDontSaveMenuItem_Click(object sender, System.EventArgs e)
+		{
+			System.Windows.Forms.TabPage page = GetDocumentTabAtPosition(mousepos);
+			if(page != null)
+				EditDocumentTabControl.TabPages.Remove(page);
+		}
+
+		private void FontSelectButton_Click(object sender, System.EventArgs e)
+		{
+			if(FontSelectDialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+			{
+				ShownDocument().SelectionFont = FontSelectDialog.Font;
+				ShownDocument().SelectionColor = FontSelectDialog.Color;
+			}
+		}
+
+		private void ColorButtonClicked(object sender, System.EventArgs e)
+		{
+			if(ColorDialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+				ShownDocument().SelectionColor = ColorDialog.Color;
+		}
+
+		/// <summary>
+		/// Switches one style of the selection's font on or off, keeping its other styles. A
+		/// selection of mixed fonts has no SelectionFont, and is left as it is.
+		/// </summary>
+		private void ToggleSelectionStyle(System.Drawing.FontStyle style)
+		{
+			try
+			{
+				System.Drawing.Font font = ShownDocument().SelectionFont;
+				ShownDocument().SelectionFont = new System.Drawing.Font(font,font.Style ^ style);
+			}
+			catch(Exception)
+			{}
+		}
+
+		private void BoldButton_Click(object sender, System.EventArgs e)
+		{
+			ToggleSelectionStyle(System.Drawing.FontStyle.Bold);
+		}
+
+		private void ItalicsButton_Click(object sender, System.EventArgs e)
+		{
+			ToggleSelectionStyle(System.Drawing.FontStyle.Italic);
+		}
+
+		private void UnderlineButton_Click(object sender, System.EventArgs e)
+		{
+			ToggleSelectionStyle(System.Drawing.FontStyle.Underline);
+		}
+
+		private void StrikeButton_Click(object sender, System.EventArgs e)
+		{
+			ToggleSelectionStyle(System.Drawing.FontStyle.Strikeout);
+		}
+
+		private void BulletButton_Click(object sender, System.EventArgs e)
+		{
+			ShownDocument().SelectionBullet = !ShownDocument().SelectionBullet;
+		}
+
+		private void BulletIndentLengthKeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
+		{
+			try
+			{
+				// The box's tooltip asks for more than 5; smaller lengths are refused.
+				if(e.KeyCode == System.Windows.Forms.Keys.Return && int.Parse(BulletIndentLengthTextBox.Text) > 5)
+				{
+					ShownDocument().BulletIndent = int.Parse(BulletIndentLengthTextBox.Text);
+					BulletIndentLengthContextMenuStrip.Hide();
+				}
+			}
+			catch(Exception)
+			{}
+		}
+
+		private void BulletIndentLengthKeyPressEvent(object sender, System.Windows.Forms.KeyPressEventArgs e)
+		{
+			if(!char.IsDigit(e.KeyChar) && !char.IsControl(e.KeyChar))
+				e.Handled = true;
+		}
+
+		/// <summary>
+		/// Gives the selection the size in the font size box; an empty box or a mixed selection
+		/// leaves it as it is.
+		/// </summary>
+		private void FontSizeComboSelectedIndexChanged(object sender, System.EventArgs e)
+		{
+			try
+			{
+				System.Drawing.Font font = ShownDocument().SelectionFont;
+				ShownDocument().SelectionFont = new System.Drawing.Font(font.FontFamily,float.Parse(FontSizeCombo.Text),font.Style);
+			}
+			catch(Exception)
+			{}
+		}
+
+		private void FontSizeComboKeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
+		{
+			if(e.KeyCode == System.Windows.Forms.Keys.Return)
+				FontSizeComboSelectedIndexChanged(sender,e);
+		}
+
+		private void FontSizeComboKeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
+		{
+			if(!char.IsDigit(e.KeyChar) && !char.IsControl(e.KeyChar))
+				e.Handled = true;
+		}
+
+		private void FontSizeComboMouseEnter(object sender, System.EventArgs e)
+		{
+			try
+			{
+				// As for the volume bar: the focused control is kept and given focus again on
+				// mouse leave; the box takes focus so the mouse wheel moves through the sizes.
+				this.c = ActiveControl;
+				this.FontSizeCombo.Focus();
+			}
+			catch(Exception)
+			{}
+		}
+
+		private void FontSizeComboMouseLeave(object sender, System.EventArgs e)
+		{
+			try
+			{
+				c.Focus();
+				this.c = null;
+			}
+			catch(Exception)
+			{}
+		}
+
+		private void IncreaseIndentButton_Click(object sender, System.EventArgs e)
+		{
+			ShownDocument().SelectionIndent += 10;
+		}
+
+		private void DecreaseIndentButton_Click(object sender, System.EventArgs e)
+		{
+			ShownDocument().SelectionIndent = Math.Max(0,ShownDocument().SelectionIndent - 10);
+		}
+
+		private void LeftAlignmentButton_Click(object sender, System.EventArgs e)
+		{
+			ShownDocument().SelectionAlignment = System.Windows.Forms.HorizontalAlignment.Left;
+		}
+
+		private void RightAlignmentButton_Click(object sender, System.EventArgs e)
+		{
+			ShownDocument().SelectionAlignment = System.Windows.Forms.HorizontalAlignment.Right;
+		}
+
+		private void MiddeAlignmentButton_Click(object sender, System.EventArgs e)
+		{
+			ShownDocument().SelectionAlignment = System.Windows.Forms.HorizontalAlignment.Center;
+		}
+
+		private void SuperScriptButton_Click(object sender, System.EventArgs e)
+		{
+			ShownDocument().SelectionCharOffset = 5;
+		}
+
+		private void SubScriptButton_Click(object sender, System.EventArgs e)
+		{
+			ShownDocument().SelectionCharOffset = -5;
+		}
+
+		private void NormalScriptButton_Click(object sender, System.EventArgs e)
+		{
+			ShownDocument().SelectionCharOffset = 0;
+		}
+
+		private void UndoButton_Click(object sender, System.EventArgs e)
+		{
+			ShownDocument().Undo();
+		}
+
+		private void RedoButton_Click(object sender, System.EventArgs e)
+		{
+			ShownDocument().Redo();
+		}
+
+		/// <summary>
+		/// Enter saves the quick notes box to QuickNotes.txt beside the program, before the box
+		/// takes the new line.
+		/// </summary>
+		private void QuickNotes_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
+		{
+			if(e.KeyChar == '\r')
+			{
+				try
+				{
+					System.IO.File.WriteAllText(System.Windows.Forms.Application.StartupPath + "\\QuickNotes.txt",QuickNotesTextBox.Text);
+					DisplayStatus("Notes Saved..");
+				}
+				catch(Exception r)
+				{
+					System.Windows.Forms.MessageBox.Show(r.Message,"Oops..");
+				}
+			}
+		}
+
+		private void LoadNotesButton_Click(object sender, System.EventArgs e)
+		{
+			try
+			{
+				QuickNotesTextBox.Text = System.IO.File.ReadAllText(System.Windows.Forms.Application.StartupPath + "\\QuickNotes.txt");
+			}
+			catch(System.IO.FileNotFoundException)
+			{
+				DisplayStatus("No Quick Notes Found");
+			}
+			catch(Exception r)
+			{
+				System.Windows.Forms.MessageBox.Show(r.Message,"Oops..");
+			}
+		}
+
 	}
 }

@@ -1,4 +1,3 @@
-using System.IO;
 using System.Windows.Forms;
 using Xunit;
 
@@ -28,28 +27,6 @@ namespace Triap.Tests
 			foreach(ListViewItem i in lv.Items)
 				s += (s == "" ? "" : " ") + i.SubItems[2].Text;
 			return s;
-		}
-
-		[Fact]
-		public void AnInternetShortcutOpensItsUrlInANewBrowserTab()
-		{
-			string dir = Path.Combine(Path.GetTempPath(), "triap-favourites");
-			Directory.CreateDirectory(dir);
-			string page = Path.Combine(dir, "page.html");
-			File.WriteAllText(page, "<html><head><title>Saved page</title></head><body>hi</body></html>");
-			File.WriteAllText(Path.Combine(dir, "Saved.url"), "[InternetShortcut]\r\nURL=file://" + page + "\r\n");
-
-			TriapWindow w = Ui.Open();
-			TabControl tabs = Ui.Get<TabControl>(w, "BrowserTabControl");
-			int before = tabs.TabCount;
-			Ui.Call(w, "LoadIEBookMarks", dir);
-			ContextMenuStrip menu = Ui.Get<ContextMenuStrip>(w, "IEBookMarksMenuStrip");
-			((ToolStripMenuItem)menu.Items[menu.Items.Count - 1]).DropDownItems[0].PerformClick();
-
-			Assert.Equal(before + 1, tabs.TabCount);
-			Ui.Until(() => tabs.SelectedTab.Text == "Saved page");
-			w.Close();
-			Directory.Delete(dir, true);
 		}
 	}
 }

@@ -16,9 +16,18 @@ namespace Triap.Tests
 	/// </summary>
 	public static class Ui
 	{
+		static Ui()
+		{
+			// The media player keeps its library and saved playlists under the Music folder: a
+			// fresh one for each test run.
+			string music = Path.Combine(Path.GetTempPath(), "triap-music-" + Guid.NewGuid().ToString("N"));
+			Directory.CreateDirectory(music);
+			Environment.SetEnvironmentVariable("XDG_MUSIC_DIR", music);
+		}
+
 		public static string Media(string name)
 		{
-			return Path.Combine(Path.GetDirectoryName(typeof(Ui).Assembly.Location), "media", name);
+			return Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "media", name);
 		}
 
 		public static TriapWindow Open(params string[] args)
