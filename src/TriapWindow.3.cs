@@ -817,29 +817,14 @@ namespace Triap
 
         private void SearchOptions_MouseEnter(object sender, EventArgs e)
         {
-            try
-            {
-                // As VolumeBarMouseEntered: the combo takes focus so the mouse wheel moves it.
-                c = ActiveControl;
-                SearchOptionsCombo.Focus();
-            }
-            catch (System.Exception)
-            {
-                return;
-            }
+            // As VolumeBarMouseEntered: the combo takes focus so the mouse wheel moves it.
+            c = ActiveControl;
+            SearchOptionsCombo.Focus();
         }
 
         private void SearchOptions_MouseLeave(object sender, EventArgs e)
         {
-            try
-            {
-                c.Focus();
-                c = null;
-            }
-            catch (System.Exception)
-            {
-                return;
-            }
+            VolumeBarMouseLeave(sender, e);
         }
 
         private void FirefoxBookmarksButton_Click(object sender, MouseEventArgs e)

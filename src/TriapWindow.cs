@@ -1346,26 +1346,15 @@ namespace Triap
 
 		private void FontSizeComboMouseEnter(object sender, System.EventArgs e)
 		{
-			try
-			{
-				// As for the volume bar: the focused control is kept and given focus again on
-				// mouse leave; the box takes focus so the mouse wheel moves through the sizes.
-				this.c = ActiveControl;
-				this.FontSizeCombo.Focus();
-			}
-			catch(Exception)
-			{}
+			// As for the volume bar: the focused control is kept for mouse leave, and the box takes
+			// focus so the mouse wheel moves through the sizes.
+			this.c = ActiveControl;
+			this.FontSizeCombo.Focus();
 		}
 
 		private void FontSizeComboMouseLeave(object sender, System.EventArgs e)
 		{
-			try
-			{
-				c.Focus();
-				this.c = null;
-			}
-			catch(Exception)
-			{}
+			VolumeBarMouseLeave(sender,e);
 		}
 
 		private void IncreaseIndentButton_Click(object sender, System.EventArgs e)

@@ -204,28 +204,6 @@ namespace Triap.Tests
 			Assert.True(letter.Handled);
 		}
 
-		[Fact(Skip = "Mono's RichTextBox ignores SelectionIndent, SelectionCharOffset and SelectionBullet (they stay 0/false)")]
-		public void IndentScriptsAndBulletsChangeTheSelection()
-		{
-			Shown().Text = "x";
-			Shown().SelectAll();
-			Ui.Call(w, "IncreaseIndentButton_Click", null, EventArgs.Empty);
-			Assert.True(Shown().SelectionIndent > 0);
-			Ui.Call(w, "DecreaseIndentButton_Click", null, EventArgs.Empty);
-			Ui.Call(w, "DecreaseIndentButton_Click", null, EventArgs.Empty);
-			Assert.Equal(0, Shown().SelectionIndent);
-			Ui.Call(w, "SuperScriptButton_Click", null, EventArgs.Empty);
-			Assert.True(Shown().SelectionCharOffset > 0);
-			Ui.Call(w, "SubScriptButton_Click", null, EventArgs.Empty);
-			Assert.True(Shown().SelectionCharOffset < 0);
-			Ui.Call(w, "NormalScriptButton_Click", null, EventArgs.Empty);
-			Assert.Equal(0, Shown().SelectionCharOffset);
-			Ui.Call(w, "BulletButton_Click", null, EventArgs.Empty);
-			Assert.True(Shown().SelectionBullet);
-			Ui.Call(w, "BulletButton_Click", null, EventArgs.Empty);
-			Assert.False(Shown().SelectionBullet);
-		}
-
 		[Fact]
 		public void UndoAndRedoTheLastTyping()
 		{

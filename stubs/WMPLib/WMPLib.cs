@@ -431,14 +431,14 @@ namespace WMPLib
 				Start(playlist[(Math.Max(playlist.items.IndexOf(media), 0) + playlist.count - 1) % playlist.count]);
 		}
 
-		/// <summary>Makes pl current and plays its first item, or stops with no media when it is empty.</summary>
+		/// <summary>Makes pl current and plays its first item, or stops when it is empty.</summary>
 		internal void Open(IWMPPlaylist pl)
 		{
 			playlist = pl ?? new IWMPPlaylist("");
 			if(playlist.count > 0)
 				Start(playlist[0]);
 			else
-				Close(WMPPlayState.wmppsStopped);
+				stop();
 		}
 
 		internal void Close(WMPPlayState newState)
