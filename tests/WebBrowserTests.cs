@@ -43,7 +43,9 @@ namespace Triap.Tests
 						HttpListenerContext c = site.GetContext();
 						string name = c.Request.Url.AbsolutePath.Trim('/');
 						hits.AddOrUpdate(name, 1, (k, v) => v + 1);
-						byte[] page = Encoding.UTF8.GetBytes("<html><title>" + name + "</title><body>" + name + "</body></html>");
+						byte[] page = Encoding.UTF8.GetBytes(name == "feed"
+							? "<rss version=\"2.0\"><channel><title>News</title><item><title>First</title><link>" + root + "first</link></item><item><title>Second</title><link>" + root + "second</link></item></channel></rss>"
+							: "<html><title>" + name + "</title><body>" + name + "</body></html>");
 						c.Response.OutputStream.Write(page, 0, page.Length);
 						c.Response.Close();
 					}
@@ -284,6 +286,17 @@ namespace Triap.Tests
 			((ToolStripMenuItem)menu.Items[menu.Items.Count - 1]).DropDownItems[0].PerformClick();
 			Assert.Equal(2, Tabs.TabCount);
 			Assert.Equal("saved", Tabs.SelectedTab.Text);
+		}
+
+		[Fact]
+		public void AFeedListsItsItemsByTitleAndAChosenItemOpensInANewTab()
+		{
+			Ui.Call(w, "GetRSSFeedList", root + "feed");
+			Ui.Until(() => UrlBox.DataSource != null);
+			Assert.Equal(new[] { "First", "Second" }, UrlBox.Items.Cast<object>().Select(i => UrlBox.GetItemText(i)));
+			UrlBox.SelectedIndex = 1;
+			Ui.Call(w, "WebUrl_SelectionChanged", null, EventArgs.Empty);
+			Assert.Equal("second", Tabs.SelectedTab.Text);
 		}
 	}
 }
