@@ -1139,9 +1139,9 @@ namespace Triap
 			try
 			{
 				double playertime = Player.Ctlcontrols.currentPosition * 1000;
-				double totaltime = Player.currentMedia.duration * 1000;
-				// Media with no known duration leaves the bar and percent unchanged, which also
-				// avoids dividing by zero.
+				double totaltime = Player.currentMedia == null ? 0 : Player.currentMedia.duration * 1000;
+				// Media with no known duration, or no media, leaves the bar and percent unchanged,
+				// which also avoids dividing by zero.
 				if(totaltime > 0)
 				{
 					// The seek bar runs from 0 to 1000. At 30 s of a 120 s track, 30000 * 1000 /

@@ -167,6 +167,7 @@ namespace Triap
 
         private void LoadBookMarks()
         {
+            StreamReader sr = null;
             try
             {
                 int count = 0;
@@ -176,7 +177,7 @@ namespace Triap
                 int filecount = 0;
                 // The file is read twice: the first pass only counts lines so both arrays can be
                 // sized before the second pass parses them.
-                StreamReader sr = new StreamReader(Application.StartupPath + "\\BookMarks.tri");
+                sr = new StreamReader(Application.StartupPath + "\\BookMarks.tri");
                 while (!sr.EndOfStream)
                 {
                     sr.ReadLine();
@@ -208,7 +209,7 @@ namespace Triap
                     {
                         // Only lines that begin with '[' are parsed; the format written by
                         // AddBookMarkName_KeyPress is "[title]\t[url]".
-                        if (line[0] != '[')
+                        if (line.Length == 0 || line[0] != '[')
                             continue;
                     }
                     //Get Title....
@@ -282,6 +283,12 @@ namespace Triap
 
                 MessageBox.Show(exc.StackTrace, exc.Message + " load bookmarks");
 
+            }
+            finally
+            {
+                // Closed on every path, so a failed parse does not keep the file locked.
+                if (sr != null)
+                    sr.Close();
             }
         }
 
@@ -773,6 +780,9 @@ namespace Triap
             if (e.KeyChar == '\r')
             {
                 TabPage page = GetTabPageAtPosition(mousepos);
+                // The menu was opened over no tab header, so there is no page to bookmark.
+                if (page == null)
+                    return;
                 AxWebBrowser br = browsers[(int)page.Tag];
                 // Opened in append mode so a new bookmark is added at the end and existing lines
                 // stay in their order.
@@ -1181,7 +1191,7 @@ namespace Triap
                 object title = BookMarkListInTabMenu.Items[i];
                 ToolStripItem item = new ToolStripMenuItem(title.ToString(), null, new EventHandler(RemoveBookMarkItem_Click));
                 // The Tag is the bookmark's position in the list, which RemoveBookMark takes as
-                // its line in the file.
+                // its place among the file's bookmark lines.
                 item.Tag = i;
                 removeBookMarksToolStripMenuItem.DropDownItems.Add(item);
             }
@@ -1219,12 +1229,13 @@ namespace Triap
                 }
                 sr.Close();
                 StreamWriter sw = new StreamWriter(Application.StartupPath + "\\BookMarks.tri");
+                int bookmark = -1;
                 for (int i = 0; i < links.Length; i++)
                 {
-                    // The tag comes from the position in the bookmark menu, which follows file
-                    // order because lines are loaded in order, so skipping this position drops the
-                    // matching line and rewrites all the others unchanged.
-                    if (i == index)
+                    // The tag is the bookmark's position in the menu, which counts only the lines
+                    // LoadBookMarks parses (those beginning with '['), so the index-th such line is
+                    // dropped and all the others are rewritten unchanged.
+                    if (tArray[i] != null && tArray[i].StartsWith("[") && ++bookmark == index)
                     {
                         continue;
                     }

@@ -561,16 +561,18 @@ namespace Triap
 						if(Med != null)
 						{
 							AddMediaToListView(Med,playlistviews[CurrentPlayingTab],false);
-							// If a file is already queued, the whole method returns at once: later
-							// arguments are skipped and playback is not restarted.
+							// A file that is already queued is not queued again; the later
+							// arguments still are.
+							bool queued = false;
 							for (int j = 0; j < Player.currentPlaylist.count;j++)
 							{
 								if(Med.sourceURL == Player.currentPlaylist[j].sourceURL)
-									return;							
+									queued = true;
 							}
 							// Each new file goes to position 0, so with several arguments the last
 							// one ends up first in the queue.
-							Player.currentPlaylist.insertItem(0,Med);
+							if(!queued)
+								Player.currentPlaylist.insertItem(0,Med);
 						}
 					}
 					// Assigning the playlist to itself makes the player pick up the items that
@@ -879,17 +881,16 @@ namespace Triap
 
 					if(playlistviews[tabIndex].Items.Count > 0)
 					{
-						// With nothing selected, the first item is selected and the double-click
-						// handler runs once. With a selection, the handler runs twice, because the
-						// call at the bottom runs in both cases.
+						// With nothing selected, the first item is selected and played; with a
+						// selection, the selected item is played. The double-click handler runs
+						// once either way.
 						if(playlistviews[tabIndex].SelectedItems.Count == 0)
 						{
 							playlistviews[tabIndex].Items[0].Selected =true;
+							this.PlayListViews_DoubleClick(playlistviews[tabIndex] ,null);
 						}
 						else
 							this.PlayListViews_DoubleClick(playlistviews[tabIndex],null);
-
-						this.PlayListViews_DoubleClick(playlistviews[tabIndex] ,null);
 					}
 				}
 			}
@@ -942,7 +943,8 @@ namespace Triap
 				// the new position is applied.
 				this.tmrPos.Stop();
 				Player.Ctlcontrols.pause();
-				if(Player.currentMedia.duration != 0)
+				// With no media loaded the bar goes back to the start, as for media of no length.
+				if(Player.currentMedia != null && Player.currentMedia.duration != 0)
 				{
 					// The bar value is read as thousandths of the track. Example: value 250 on a
 					// 200 s track gives 0.25 * 200000 / 1000 = 50 s. This expects the bar's

@@ -230,6 +230,19 @@ namespace Triap.Tests
 		}
 
 		[Fact]
+		public void MovingTheSeekBarWithNoMediaPutsItBackToTheStartAndTheClockRuns()
+		{
+			TriapWindow w = Ui.Open();
+			TrackBar bar = Ui.Get<TrackBar>(w, "SeekBar");
+			bar.Value = 500;
+			Click(w, "SeekBarScroll");
+			Assert.Equal(0, bar.Value);
+			Assert.True(Ui.Get<Timer>(w, "tmrPos").Enabled);
+			Ui.Pump(300);	// the clock ticks with no media
+			w.Close();
+		}
+
+		[Fact]
 		public void PlayOnAPlayListTabPlaysTheSelectedRow()
 		{
 			TriapWindow w = Ui.Open(Ui.Media("song1.mp3"), Ui.Media("song2.mp3"), Ui.Media("song3.mp3"));

@@ -259,6 +259,20 @@ namespace Triap.Tests
 			remove.DropDownItems[0].PerformClick();
 			Assert.Empty(File.ReadAllLines(Application.StartupPath + "\\BookMarks.tri"));
 			Assert.Empty(list.Items);
+
+			// A name given where the menu lies over no tab header bookmarks nothing.
+			System.Drawing.Rectangle r = Tabs.GetTabRect(1);
+			Ui.Call(w, "BrowserTabControl_MouseDown", null, new MouseEventArgs(MouseButtons.Right, 1, r.Right + 50, r.Y + r.Height / 2, 0));
+			Ui.Call(w, "AddBookMarkName_KeyPress", null, new KeyPressEventArgs('\r'));
+			Assert.Empty(File.ReadAllLines(Application.StartupPath + "\\BookMarks.tri"));
+
+			// A line that is no bookmark stays when the bookmark after it is removed.
+			File.WriteAllLines(Application.StartupPath + "\\BookMarks.tri", new[] { "My links", "[A]\t[" + root + "a]", "[B]\t[" + root + "b]" });
+			Ui.Call(w, "LoadBookMarks");
+			Click("RemoveBookMarks_DropDownOpening");
+			remove.DropDownItems[0].PerformClick();
+			Assert.Equal(new[] { "My links", "[B]\t[" + root + "b]" }, File.ReadAllLines(Application.StartupPath + "\\BookMarks.tri"));
+			Assert.Equal(new object[] { "B" }, list.Items.Cast<object>());
 		}
 
 		[Fact]
