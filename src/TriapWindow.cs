@@ -562,16 +562,9 @@ namespace Triap
 						{
 							AddMediaToListView(Med,playlistviews[CurrentPlayingTab],false);
 							// A file that is already queued is not queued again; the later
-							// arguments still are.
-							bool queued = false;
-							for (int j = 0; j < Player.currentPlaylist.count;j++)
-							{
-								if(Med.sourceURL == Player.currentPlaylist[j].sourceURL)
-									queued = true;
-							}
-							// Each new file goes to position 0, so with several arguments the last
-							// one ends up first in the queue.
-							if(!queued)
+							// arguments still are. Each new file goes to position 0, so with
+							// several arguments the last one ends up first in the queue.
+							if(!IsInPlayList(Player.currentPlaylist,Med))
 								Player.currentPlaylist.insertItem(0,Med);
 						}
 					}
