@@ -932,7 +932,7 @@ namespace Triap
             this.MainSongsListView.UseCompatibleStateImageBehavior = false;
             this.MainSongsListView.View = System.Windows.Forms.View.Details;
             this.MainSongsListView.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.MainSongsListDoubleClick);
-            this.MainSongsListView.MouseDown += new System.Windows.Forms.MouseEventHandler(this.CheckBoxLists_MouseClick);
+            this.MainSongsListView.MouseDown += new System.Windows.Forms.MouseEventHandler(this.PlayListViews_MouseDown);
             // 
             // HeaderSongName
             // 
@@ -1280,9 +1280,9 @@ namespace Triap
             this.Player.TabIndex = 2;
             this.Player.TabStop = false;
             this.Player.PlayStateChange += new AxWMPLib._WMPOCXEvents_PlayStateChangeEventHandler(this.Player_PlayStateChange);
-            this.Player.DoubleClickEvent += new AxWMPLib._WMPOCXEvents_DoubleClickEventHandler(this.MediaPlayer_DoubleClickEvent);
+            this.Player.DoubleClickEvent += new AxWMPLib._WMPOCXEvents_DoubleClickEventHandler(this.Player_DoubleClickEvent);
             this.Player.KeyDownEvent += new AxWMPLib._WMPOCXEvents_KeyDownEventHandler(this.Player_KeyDownEvent);
-            this.Player.MediaChange += new AxWMPLib._WMPOCXEvents_MediaChangeEventHandler(this.MediaPlayer_MediaChange);
+            this.Player.MediaChange += new AxWMPLib._WMPOCXEvents_MediaChangeEventHandler(this.Player_MediaChange);
             // 
             // SeekBar
             // 
@@ -2112,7 +2112,7 @@ namespace Triap
             this.SearchBar.Name = "SearchBar";
             this.SearchBar.Size = new System.Drawing.Size(219, 20);
             this.SearchBar.TabIndex = 5;
-            this.SearchBar.KeyDown += new System.Windows.Forms.KeyEventHandler(this.SearchBar_MouseDown);
+            this.SearchBar.KeyDown += new System.Windows.Forms.KeyEventHandler(this.SearchBar_KeyDown);
             // 
             // VolumeBar
             // 
@@ -2317,7 +2317,7 @@ namespace Triap
             this.Name = "TriapWindow";
             this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
             this.Text = "Triap(alpha version)";
-            this.Load += new System.EventHandler(this.Form1_Load);
+            this.Load += new System.EventHandler(this.TriapWindow_Load);
             this.TriapControl.ResumeLayout(false);
             this.SaveSessionMenu.ResumeLayout(false);
             this.MediaPlayer.ResumeLayout(false);

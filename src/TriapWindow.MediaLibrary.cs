@@ -643,16 +643,16 @@ namespace Triap
 
 		private void AddCheckedItemsToPlayList_Click(object sender, System.EventArgs e)
 		{
-			int playlistcount = MediaPlayerTabControl.TabCount;
+			int tabcount = MediaPlayerTabControl.TabCount;
 			// With only the main library tab there is no target, so the menu is not shown.
-			if(playlistcount == 1)
+			if(tabcount == 1)
 			{
 				return;
 			}
 			else
 			{
 				AddToPlayListMenu.Items.Clear();
-				for(int i = 1; i < playlistcount; i++)
+				for(int i = 1; i < tabcount; i++)
 				{
 					AddToPlayListMenu.Items.Add(MediaPlayerTabControl.TabPages[i].Text,null,new EventHandler(AddToPlayListMenuItem_Click));
 				}
@@ -869,7 +869,7 @@ namespace Triap
 				e.Effect = DragDropEffects.All;
 		}
 
-		private void MediaPlayer_DoubleClickEvent(object sender, AxWMPLib._WMPOCXEvents_DoubleClickEvent e)
+		private void Player_DoubleClickEvent(object sender, AxWMPLib._WMPOCXEvents_DoubleClickEvent e)
 		{
 			if(Player.fullScreen == true)
 			{
@@ -888,7 +888,7 @@ namespace Triap
 			this.SetUIState((WMPLib.WMPPlayState)e.newState);
 		}
 
-		private void MediaPlayer_MediaChange(object sender, AxWMPLib._WMPOCXEvents_MediaChangeEvent e)
+		private void Player_MediaChange(object sender, AxWMPLib._WMPOCXEvents_MediaChangeEvent e)
 		{
 			this.SetMediaInfoText(Player.currentMedia);
 			// 0 is the main library and -1 the video list; other numbers index the playlist tabs.
@@ -1006,9 +1006,9 @@ namespace Triap
 				clb = GenreCheckBoxList;
 			for(int i = 0; i < clb.Items.Count; i++)
 			{
-				clb.SetItemChecked(i, checkuncheck);
+				clb.SetItemChecked(i, CheckUncheckLists);
 			}
-			checkuncheck = !checkuncheck;
+			CheckUncheckLists = !CheckUncheckLists;
 		}
 
 		private void rbMediaInfo_CheckedChanged(object sender, System.EventArgs e)
@@ -1060,7 +1060,7 @@ namespace Triap
 		{
 			TabPage selectedtab = MediaPlayerTabControl.SelectedTab;
 			// Same toggle as check-all, but applied to the selected rows only.
-			if(this.CheckUncheck == true)
+			if(this.CheckUncheckSelected == true)
 			{
 				if(selectedtab.Name == "MainLibrary")
 				{
@@ -1077,7 +1077,7 @@ namespace Triap
 						lvitem.Checked = true;
 					}
 				}
-				this.CheckUncheck = false;
+				this.CheckUncheckSelected = false;
 			}
 			else
 			{
@@ -1096,7 +1096,7 @@ namespace Triap
 						lvitem.Checked = false;
 					}
 				}
-				this.CheckUncheck = true;
+				this.CheckUncheckSelected = true;
 			}
 		}
 
@@ -1105,17 +1105,17 @@ namespace Triap
 			MessageBox.Show("Not Yet Implemented","Oops !");
 		}
 
-		private void CheckBoxLists_MouseClick(object sender, System.Windows.Forms.MouseEventArgs e)
+		private void PlayListViews_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
 		{
 			if(e.Button == MouseButtons.Right)
 			{
-				int playlistcount = MediaPlayerTabControl.TabCount;
+				int tabcount = MediaPlayerTabControl.TabCount;
 				{
 					AddToPlayListMenu.Items.Clear();
 					AddToPlayListMenu.Items.Add("New PlayList Tab",null,new EventHandler(NewTabPL_Click));
-					if(playlistcount > 1)
+					if(tabcount > 1)
 					{
-						for(int i = 1; i < playlistcount; i++)
+						for(int i = 1; i < tabcount; i++)
 						{
 							AddToPlayListMenu.Items.Add(MediaPlayerTabControl.TabPages[i].Text,null,new EventHandler(AddToPlayListMenuItem_Click));
 						}

@@ -537,12 +537,11 @@ namespace Triap
                 if (e.KeyChar == '\r')//Enter pressed...
                 {
                     TabRightClickMenu.Hide();
-                    // Despite its name, secs holds the minutes value typed into MinutesInput.
-                    int secs = int.Parse(MinutesInput.Text);
+                    int mins = int.Parse(MinutesInput.Text);
 
                     // Zero minutes is ignored here, so this box alone cannot clear a previously
                     // set minute count.
-                    if (secs <= 0)
+                    if (mins <= 0)
                         return;
                     for (int i = 0; i < BrowserTabControl.TabCount; i++)
                     {
@@ -553,7 +552,7 @@ namespace Triap
                         {
                             TabPage page = GetTabAtIndex(i);
                             int curTabNo = (int)page.Tag;
-                            min[curTabNo] = secs;
+                            min[curTabNo] = mins;
                         }
                     }
                 }
@@ -641,12 +640,11 @@ namespace Triap
 
         private TabPage GetTabPageAtPosition(Point p)
         {
-            Point mousepos = p;
             //Go through all tab pages..and see which tab page contains the supplied point..
             for (int i = 0; i < BrowserTabControl.TabCount; i++)
             {
                 Rectangle tabRect = BrowserTabControl.GetTabRect(i);
-                if (tabRect.Contains(mousepos))
+                if (tabRect.Contains(p))
                 {
                     TabPage page = GetTabAtIndex(i);
                     return page;
@@ -658,11 +656,10 @@ namespace Triap
 
         private int GetTabNoAtPosition(Point p)
         {
-            Point mousepos = p;
             for (int i = 0; i < BrowserTabControl.TabCount; i++)
             {
                 Rectangle tabRect = BrowserTabControl.GetTabRect(i);
-                if (tabRect.Contains(mousepos))
+                if (tabRect.Contains(p))
                 {
                     // Unlike GetTabAtIndex, this leaves the tab under the point selected, so a
                     // right-click tab action also switches to that tab.
@@ -813,7 +810,7 @@ namespace Triap
             t.Start();
         }
 
-        private void SearchBar_MouseDown(object sender, KeyEventArgs e)
+        private void SearchBar_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode != Keys.Return)
                 return;

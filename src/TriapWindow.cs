@@ -16,8 +16,8 @@ namespace Triap
 	public partial class TriapWindow : System.Windows.Forms.Form
 	{
 		/// <summary>
-		/// Command-line paths handed over before the form loads; Form1_Load processes them once and
-		/// then sets this to null so they are not replayed.
+		/// Command-line paths handed over before the form loads; TriapWindow_Load processes them once
+		/// and then sets this to null so they are not replayed.
 		/// </summary>
 		public string[] Args;
 
@@ -65,9 +65,9 @@ namespace Triap
 		/// </summary>
 		private int CurrentPlayingTab = -1;
 
-		private bool CheckUncheck = true;
+		private bool CheckUncheckSelected = true;
 		private bool CheckUncheckAll = true;
-		private bool checkuncheck = true;
+		private bool CheckUncheckLists = true;
 
 		private WMPLib.IWMPPlaylist playlist;
 		private WMPLib.IWMPPlaylist videoplaylist;
@@ -494,7 +494,7 @@ namespace Triap
 			RSSList.SelectedIndex=0;
 		}
 
-		private void Form1_Load(object sender, System.EventArgs e)
+		private void TriapWindow_Load(object sender, System.EventArgs e)
 		{
 			try
 			{
@@ -733,7 +733,7 @@ namespace Triap
 			playlistviews[playlistcount].ContextMenuStrip = AddToPlayListMenu;
 
 			playlistviews[playlistcount].MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.PlayListViews_DoubleClick);
-			playlistviews[playlistcount].MouseDown += new MouseEventHandler(this.CheckBoxLists_MouseClick);
+			playlistviews[playlistcount].MouseDown += new MouseEventHandler(this.PlayListViews_MouseDown);
 			playlistviews[playlistcount].DragEnter += new System.Windows.Forms.DragEventHandler(this.PlayListViews_DragEnter);
 			playlistviews[playlistcount].DragDrop += new System.Windows.Forms.DragEventHandler(this.PlayListViews_DragDrop);
 			playlistviews[playlistcount].ColumnClick += new System.Windows.Forms.ColumnClickEventHandler(this.PlayListViews_ColumnClick);

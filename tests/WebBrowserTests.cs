@@ -185,7 +185,7 @@ namespace Triap.Tests
 				w.TriapControl.SelectedIndex = 0;
 				Ui.Get<ComboBox>(w, "SearchOptionsCombo").SelectedIndex = 3;
 				Ui.Get<TextBox>(w, "SearchBar").Text = "triap player";
-				Ui.Call(w, "SearchBar_MouseDown", null, new KeyEventArgs(Keys.Return));
+				Ui.Call(w, "SearchBar_KeyDown", null, new KeyEventArgs(Keys.Return));
 
 				string want = "http://en.wikipedia.org/wiki/Special:Search?search=triap+player";
 				Assert.Equal(1, w.TriapControl.SelectedIndex);
