@@ -130,9 +130,9 @@ namespace Triap
             else
                 StatusLabel.Text = "Quicksaved.......";
 
-            // t restarts the status timer after each status message; DisplayStatus does the same
-            // in one call.
-            t.Start();
+            // The status timer restarts after each status message; DisplayStatus does the same in
+            // one call.
+            statusTimer.Start();
         }
 
         private void QuickLoad_Click(object sender, EventArgs e)
@@ -149,7 +149,7 @@ namespace Triap
             catch (System.IO.FileNotFoundException )
             {
                 StatusLabel.Text = "No QuickSaves Found";
-                t.Start();
+                statusTimer.Start();
                 return;
             }
             catch (System.Exception exc)
@@ -503,7 +503,7 @@ namespace Triap
                     if (numoftimes[curtimer] == 0)
                     {
                         StatusLabel.Text = "Refreshing " + browsers[curtimer].LocationName + " done";
-                        t.Start();
+                        statusTimer.Start();
                         timers[curtimer].Stop();
                     }
                     else
@@ -512,7 +512,7 @@ namespace Triap
                             "... Num of Times Remaining: " + numoftimes[curtimer].ToString() +
                             " Next Refresh in " + (timers[curtimer].Interval / 1000).ToString() + " Seconds";
                     }
-                    t.Start();
+                    statusTimer.Start();
                     return;
                 }
             }
@@ -722,7 +722,7 @@ namespace Triap
                     //Stop Timer...
                     timers[curTabNo].Stop();
                     StatusLabel.Text = "AutoRefresh Stopped for Tab: " + browsers[curTabNo].LocationName;
-                    t.Start();
+                    statusTimer.Start();
                 }
                 else
                 {
@@ -740,7 +740,7 @@ namespace Triap
                         timers[curTabNo].Start();
                     }
                     StatusLabel.Text = "AutoRefresh Started for Tab: " + browsers[curTabNo].LocationName;
-                    t.Start();
+                    statusTimer.Start();
                 }
             }
             catch (System.Exception )
@@ -807,7 +807,7 @@ namespace Triap
         private void DisplayStatus(string text)
         {
             StatusLabel.Text = text;
-            t.Start();
+            statusTimer.Start();
         }
 
         private void SearchBar_KeyDown(object sender, KeyEventArgs e)
@@ -825,7 +825,7 @@ namespace Triap
         private void SearchOptions_MouseEnter(object sender, EventArgs e)
         {
             // As VolumeBarMouseEntered: the combo takes focus so the mouse wheel moves it.
-            c = ActiveControl;
+            previousFocus = ActiveControl;
             SearchOptionsCombo.Focus();
         }
 
@@ -1064,13 +1064,13 @@ namespace Triap
                         if (Path.GetFileName(bookmark) == "bookmarks.html")
                         {
                             // The file is loaded into a hidden browser so its links can be read
-                            // from the parsed document in temp_Navigated.
-                            temp.Navigate((new Uri(bookmark)).ToString());
-                            temp.Navigated += new WebBrowserNavigatedEventHandler(temp_Navigated);
+                            // from the parsed document in firefoxBookmarksBrowser_Navigated.
+                            firefoxBookmarksBrowser.Navigate((new Uri(bookmark)).ToString());
+                            firefoxBookmarksBrowser.Navigated += new WebBrowserNavigatedEventHandler(firefoxBookmarksBrowser_Navigated);
                             return;
                         }
                     StatusLabel.Text = "BookMarks File not found..";
-                    t.Start();
+                    statusTimer.Start();
                 }
             }
             catch (System.Exception )
@@ -1080,12 +1080,12 @@ namespace Triap
             }
         }
 
-        void temp_Navigated(object sender, WebBrowserNavigatedEventArgs e)
+        void firefoxBookmarksBrowser_Navigated(object sender, WebBrowserNavigatedEventArgs e)
         {
             try
             {
                 FirefoxContextMenu.Items.Clear();
-                HtmlDocument firefoxdoc = temp.Document;
+                HtmlDocument firefoxdoc = firefoxBookmarksBrowser.Document;
                 HtmlElementCollection allMyElements = firefoxdoc.GetElementsByTagName("A");
                 int index = 1;
                 for (int i = 0; i < allMyElements.Count; i++)
@@ -1115,7 +1115,7 @@ namespace Triap
                 }
                 // The hidden browser is disposed after one read, so the bookmarks are loaded once
                 // per session.
-                temp.Dispose();
+                firefoxBookmarksBrowser.Dispose();
                 firefoxdoc = null;
             }
             catch (System.Exception)

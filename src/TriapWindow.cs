@@ -27,7 +27,7 @@ namespace Triap
 		/// </summary>
 		System.Windows.Forms.TabPage[] pages = new System.Windows.Forms.TabPage[1];
 		AxSHDocVw.AxWebBrowser[] browsers = new AxSHDocVw.AxWebBrowser[1];
-		System.Windows.Forms.Timer t;
+		System.Windows.Forms.Timer statusTimer;
 		private int pagecount;
 		private int arraysize;
 		private int[] numoftimes = new int[1];
@@ -38,7 +38,7 @@ namespace Triap
 		private string[] titles;
 		private string[] links;
 		private System.Windows.Forms.Timer[] timers = new System.Windows.Forms.Timer[1];
-		private System.Windows.Forms.WebBrowser temp = new System.Windows.Forms.WebBrowser();
+		private System.Windows.Forms.WebBrowser firefoxBookmarksBrowser = new System.Windows.Forms.WebBrowser();
 
 		private System.Collections.Hashtable FFLinks = new System.Collections.Hashtable();
 		private System.Collections.Hashtable FFRssFeeds = new System.Collections.Hashtable();
@@ -79,7 +79,7 @@ namespace Triap
 		private object[] genreitems;
 		private System.Windows.Forms.ListViewItem[] mediaitems;
 
-		private System.Windows.Forms.Control c;
+		private System.Windows.Forms.Control previousFocus;
 
 		private System.Windows.Forms.RichTextBox[] documents = new System.Windows.Forms.RichTextBox[1];
 		private System.Windows.Forms.TabPage[] docupages = new System.Windows.Forms.TabPage[1];
@@ -479,11 +479,11 @@ namespace Triap
 			videoplaylist = Player.mediaCollection.getByAttribute("MediaType", "video");
 			nowplaying = Player.newPlaylist("nowplaying",null);
 			videonowplaying = Player.newPlaylist("VideoNowPlaying",null);
-			t = new System.Windows.Forms.Timer();
-			// The status timer fires once after 10000 ms (10 seconds); TimerT_Tick clears the
+			statusTimer = new System.Windows.Forms.Timer();
+			// The status timer fires once after 10000 ms (10 seconds); StatusTimer_Tick clears the
 			// status text and stops the timer, so a new message has to start it again.
-			t.Interval = 10000;
-			t.Tick += new System.EventHandler(this.TimerT_Tick);
+			statusTimer.Interval = 10000;
+			statusTimer.Tick += new System.EventHandler(this.StatusTimer_Tick);
 			LoadFirefoxBookmarks();
 			// Brings the player volume into line with the slider's initial position.
 			Player.settings.volume = VolumeBar.Value;
@@ -583,10 +583,10 @@ namespace Triap
 			{}
 		}
 
-		private void TimerT_Tick(System.Object sender, EventArgs e)
+		private void StatusTimer_Tick(System.Object sender, EventArgs e)
 		{
 			StatusLabel.Text = "";
-			t.Stop();
+			statusTimer.Stop();
 		}
 		
 
@@ -908,7 +908,7 @@ namespace Triap
 			{
 				// Remembers the focused control so it can be given focus again on mouse leave; the
 				// volume bar takes focus so the mouse wheel moves it.
-				this.c = ActiveControl;
+				this.previousFocus = ActiveControl;
 				this.VolumeBar.Focus();
 			}
 			catch(Exception)
@@ -920,8 +920,8 @@ namespace Triap
 		{
 			try
 			{
-				c.Focus();
-				this.c = null;
+				previousFocus.Focus();
+				this.previousFocus = null;
 			}
 			catch(Exception)
 			{}
@@ -1343,7 +1343,7 @@ namespace Triap
 		{
 			// As for the volume bar: the focused control is kept for mouse leave, and the box takes
 			// focus so the mouse wheel moves through the sizes.
-			this.c = ActiveControl;
+			this.previousFocus = ActiveControl;
 			this.FontSizeCombo.Focus();
 		}
 
