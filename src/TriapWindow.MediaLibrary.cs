@@ -1144,11 +1144,11 @@ namespace Triap
 				// which also avoids dividing by zero.
 				if(totaltime > 0)
 				{
-					// The seek bar runs from 0 to 1000. At 30 s of a 120 s track, 30000 * 1000 /
-					// 120000 = 250. The clamps keep the value in range if the position passes the
-					// reported duration.
-					double eval = (playertime*1000) / totaltime;
-					if (eval > 1000) eval = 1000;
+					// The seek bar runs from 0 to its Maximum, 1000. At 30 s of a 120 s track,
+					// 30000 * 1000 / 120000 = 250. The clamps keep the value in range if the
+					// position passes the reported duration.
+					double eval = (playertime*SeekBar.Maximum) / totaltime;
+					if (eval > SeekBar.Maximum) eval = SeekBar.Maximum;
 					if ( eval < 0 ) eval = 0;
 					SeekBar.Value = (int)Convert.ToUInt32(eval);
 					// The percentage uses the same ratio scaled to 100, so 30000 * 100 / 120000

@@ -623,9 +623,9 @@ namespace Triap
 
 		private void Player_KeyDownEvent(object sender, AxWMPLib._WMPOCXEvents_KeyDownEvent e)
 		{
-			// Key code 27 is Escape and 32 is Space in the Windows virtual-key codes. Escape
-			// switches full screen in both directions and Space switches between play and pause.
-			if(e.nKeyCode == 27)
+			// Escape switches full screen in both directions and Space switches between play and
+			// pause.
+			if(e.nKeyCode == (int)Keys.Escape)
 			{
 				if(Player.fullScreen)
 				{
@@ -638,7 +638,7 @@ namespace Triap
 					Player.Select();
 				}
 			}
-			if(e.nKeyCode == 32)
+			if(e.nKeyCode == (int)Keys.Space)
 			{
 				if(Player.playState == WMPLib.WMPPlayState.wmppsPlaying)
 					{
@@ -939,10 +939,9 @@ namespace Triap
 				// With no media loaded the bar goes back to the start, as for media of no length.
 				if(Player.currentMedia != null && Player.currentMedia.duration != 0)
 				{
-					// The bar value is read as thousandths of the track. Example: value 250 on a
-					// 200 s track gives 0.25 * 200000 / 1000 = 50 s. This expects the bar's
-					// Maximum to be 1000.
-					double d1 = Convert.ToDouble(SeekBar.Value) / 1000;
+					// The bar value is read as a share of the bar's Maximum, 1000. Example: value
+					// 250 on a 200 s track gives 0.25 * 200000 / 1000 = 50 s.
+					double d1 = Convert.ToDouble(SeekBar.Value) / SeekBar.Maximum;
 					int secs = Convert.ToInt32(Player.currentMedia.duration * 1000);		
 					double secs2 = d1 * secs / 1000;
 	                Player.Ctlcontrols.currentPosition = secs2;
