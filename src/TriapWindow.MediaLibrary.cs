@@ -166,8 +166,7 @@ namespace Triap
 			}
 			else
 			{
-				int sourcelistviewtag = -1;
-				sourcelistviewtag = (int)(MediaPlayerTabControl.SelectedTab.Tag);
+				int sourcelistviewtag = (int)MediaPlayerTabControl.SelectedTab.Tag;
 				if(sourcelistviewtag != -1)
 				{
 					if(playlistviews[sourcelistviewtag].CheckedItems.Count > 0)
@@ -767,7 +766,7 @@ namespace Triap
 				vi.Text = media.name;
 				// Size is converted from bytes to MB with two decimals. For example, 52428800 /
 				// 1024 / 1024 = 50.00.
-				decimal bytes = decimal.Parse(media.getItemInfo("FileSize"))/(new decimal(1024))/(new decimal(1024));
+				decimal bytes = decimal.Parse(media.getItemInfo("FileSize"))/1024/1024;
 				bytes = decimal.Round(bytes,2);
 				string duration = media.getItemInfo("Duration"); //this gives time in seconds
 				string bitrate = media.getItemInfo("Videobitrate");
@@ -780,7 +779,7 @@ namespace Triap
 					// Duration arrives in seconds and is shown in minutes, so 150 becomes "2.5
 					// min".
 					decimal dur = decimal.Parse(duration);
-					dur = dur / (new decimal(60));
+					dur = dur / 60;
 					dur = decimal.Round(dur,2);
 					duration = dur.ToString() + " min";
 				}
@@ -1150,7 +1149,7 @@ namespace Triap
 					double eval = (playertime*SeekBar.Maximum) / totaltime;
 					if (eval > SeekBar.Maximum) eval = SeekBar.Maximum;
 					if ( eval < 0 ) eval = 0;
-					SeekBar.Value = (int)Convert.ToUInt32(eval);
+					SeekBar.Value = Convert.ToInt32(eval);
 					// The percentage uses the same ratio scaled to 100, so 30000 * 100 / 120000
 					// gives "25 %".
 					lblPercent.Text = Convert.ToInt32((playertime * 100) / totaltime) + " %";

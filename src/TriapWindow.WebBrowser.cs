@@ -204,8 +204,7 @@ namespace Triap
                 {
                     int i = 0; int j = 0;
                     string l = sr.ReadLine();                    
-                    char[] line = new char[l.Length];
-                    line = l.ToCharArray();
+                    char[] line = l.ToCharArray();
                     {
                         // Only lines that begin with '[' are parsed; the format written by
                         // AddBookMarkName_KeyPress is "[title]\t[url]".
@@ -646,8 +645,7 @@ namespace Triap
                 Rectangle tabRect = BrowserTabControl.GetTabRect(i);
                 if (tabRect.Contains(p))
                 {
-                    TabPage page = GetTabAtIndex(i);
-                    return page;
+                    return GetTabAtIndex(i);
 
                 }
             }
@@ -664,9 +662,7 @@ namespace Triap
                     // Unlike GetTabAtIndex, this leaves the tab under the point selected, so a
                     // right-click tab action also switches to that tab.
                     BrowserTabControl.SelectTab(i);
-                   
-                    int curTabNo = (int)BrowserTabControl.SelectedTab.Tag;
-                    return curTabNo;
+                    return (int)BrowserTabControl.SelectedTab.Tag;
                 }
             }
             // -1 means the point lies over no tab header; callers must check for it before
@@ -676,9 +672,7 @@ namespace Triap
 
         private int GetCurrentSelectedTabNo()
         {
-            
-            int curTabNo = (int)BrowserTabControl.SelectedTab.Tag;
-            return curTabNo;
+            return (int)BrowserTabControl.SelectedTab.Tag;
         }
 
         private void BrowserTabControl_MouseDown(object sender, MouseEventArgs e)
@@ -1001,7 +995,7 @@ namespace Triap
                 {
                     try
                     {
-                        RssItem item = (RssItem)(WebUrl.SelectedItem);
+                        RssItem item = (RssItem)WebUrl.SelectedItem;
                         AddTab(item.Link.ToString(), true);
 
                     }
@@ -1065,7 +1059,7 @@ namespace Triap
                         {
                             // The file is loaded into a hidden browser so its links can be read
                             // from the parsed document in firefoxBookmarksBrowser_Navigated.
-                            firefoxBookmarksBrowser.Navigate((new Uri(bookmark)).ToString());
+                            firefoxBookmarksBrowser.Navigate(new Uri(bookmark).ToString());
                             firefoxBookmarksBrowser.Navigated += new WebBrowserNavigatedEventHandler(firefoxBookmarksBrowser_Navigated);
                             return;
                         }
@@ -1116,7 +1110,6 @@ namespace Triap
                 // The hidden browser is disposed after one read, so the bookmarks are loaded once
                 // per session.
                 firefoxBookmarksBrowser.Dispose();
-                firefoxdoc = null;
             }
             catch (System.Exception)
             {

@@ -769,10 +769,9 @@ namespace Triap
 			try
 			{
 				TabPage Remove = this.GetPLTabPageAtPosition(this.mousepos);
-				int index = -1;
 				// When no tab is under the pointer, Remove is null and this line throws; the catch
 				// below then ends the method without doing anything.
-				index = (int)Remove.Tag;
+				int index = (int)Remove.Tag;
 
 				if(Remove != null && index != -1)
 				{				
@@ -984,7 +983,6 @@ namespace Triap
 				if(lv.Items.Count > 0)
 				{
 					WMPLib.IWMPPlaylist pl = Player.playlistCollection.newPlaylist(plname);
-					int TabNum = (int)lv.Tag;
 
 					for(int x = 0 ; x < lv.Items.Count;x++)
 					{
@@ -1010,10 +1008,9 @@ namespace Triap
 			try
 			{
 				System.Windows.Forms.ListViewItem l = new System.Windows.Forms.ListViewItem();
-				int count = 0;
 				// The Index column is numbered from 1, using the item count before the add; it is
 				// not renumbered when items are removed or sorted.
-				count = lv.Items.Count + 1; 
+				int count = lv.Items.Count + 1; 
 				l.Text = media.name;
 				System.Windows.Forms.ListViewItem.ListViewSubItem sub7 = new System.Windows.Forms.ListViewItem.ListViewSubItem(l,media.sourceURL);
 				System.Windows.Forms.ListViewItem.ListViewSubItem sub6 = new System.Windows.Forms.ListViewItem.ListViewSubItem(l,media.getItemInfo("Genre"));
@@ -1054,11 +1051,7 @@ namespace Triap
 				if(source == null || source.Length == 0)
 					return null;
 
-				WMPLib.IWMPMedia Med = Player.newMedia(source);
-				if(Med != null)
-					return Med;
-
-				return null;
+				return Player.newMedia(source);
 			}
 			catch(Exception r)
 			{
