@@ -1146,10 +1146,10 @@ namespace Triap
 					// The seek bar runs from 0 to its Maximum, 1000. At 30 s of a 120 s track,
 					// 30000 * 1000 / 120000 = 250. The clamps keep the value in range if the
 					// position passes the reported duration.
-					double eval = (playertime*SeekBar.Maximum) / totaltime;
-					if (eval > SeekBar.Maximum) eval = SeekBar.Maximum;
-					if ( eval < 0 ) eval = 0;
-					SeekBar.Value = Convert.ToInt32(eval);
+					double barvalue = (playertime*SeekBar.Maximum) / totaltime;
+					if (barvalue > SeekBar.Maximum) barvalue = SeekBar.Maximum;
+					if ( barvalue < 0 ) barvalue = 0;
+					SeekBar.Value = Convert.ToInt32(barvalue);
 					// The percentage uses the same ratio scaled to 100, so 30000 * 100 / 120000
 					// gives "25 %".
 					lblPercent.Text = Convert.ToInt32((playertime * 100) / totaltime) + " %";

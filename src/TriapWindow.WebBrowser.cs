@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
-using System.Text;
 using System.Windows.Forms;
 using System.Net;
 using System.IO;
@@ -1017,9 +1016,7 @@ namespace Triap
         {
             try
             {
-                string name = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData);
-                StringBuilder path = new StringBuilder(name);
-                string firefox = path.Append("\\Mozilla\\Firefox\\Profiles\\").ToString();
+                string firefox = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\Mozilla\\Firefox\\Profiles\\";
 
                 string[] directories = null; string[] bookmarks = null;
 
@@ -1086,25 +1083,25 @@ namespace Triap
                 {
                     // Entries with a FEEDURL attribute are feeds and go to the feed list; the rest
                     // become menu items that open HREF.
-                    string isRssFeed = allMyElements[i].GetAttribute("FEEDURL");
+                    string feedurl = allMyElements[i].GetAttribute("FEEDURL");
                     string link = allMyElements[i].GetAttribute("HREF");
-                    if (!string.IsNullOrEmpty(isRssFeed))
+                    if (!string.IsNullOrEmpty(feedurl))
                     {
-                        FFRssFeeds.Add(index, isRssFeed);
+                        FFRssFeeds.Add(index, feedurl);
                         RSSList.Items.Add(allMyElements[i].InnerText);
                         index++;
                     }
                     else
                     {
-                        ToolStripItem m = new ToolStripMenuItem();
-                        m.Text = allMyElements[i].InnerText;
-                        m.ToolTipText = link; 
+                        ToolStripItem item = new ToolStripMenuItem();
+                        item.Text = allMyElements[i].InnerText;
+                        item.ToolTipText = link; 
                         // The Tag is the element's position in the collection, which is also the
                         // key in FFLinks used by FireFoxMenuItem_Click.
-                        m.Tag = i;
-                        m.Click +=new EventHandler(FireFoxMenuItem_Click);
+                        item.Tag = i;
+                        item.Click +=new EventHandler(FireFoxMenuItem_Click);
                         FFLinks.Add(i, link);
-                        FirefoxContextMenu.Items.Add(m); 
+                        FirefoxContextMenu.Items.Add(item); 
                     }
                 }
                 // The hidden browser is disposed after one read, so the bookmarks are loaded once
@@ -1122,9 +1119,9 @@ namespace Triap
         {
             try
             {
-                ToolStripItem i = (ToolStripItem)sender;
-                string m = FFLinks[i.Tag].ToString();
-                AddTab(m, true);
+                ToolStripItem item = (ToolStripItem)sender;
+                string link = FFLinks[item.Tag].ToString();
+                AddTab(link, true);
             }
             catch (System.Exception)
             {
@@ -1209,12 +1206,12 @@ namespace Triap
                 int index = (int)p;
                 // The copy buffer is sized from the loaded links array; that array has one slot
                 // per line of the file, so every line read here has a slot.
-                string[] tArray = new string[links.Length];
+                string[] lines = new string[links.Length];
                 StreamReader sr = new StreamReader(Application.StartupPath + "\\BookMarks.tri");
                 int count = 0;
                 while (!sr.EndOfStream)
                 {
-                    tArray[count] = sr.ReadLine();                    
+                    lines[count] = sr.ReadLine();                    
                     count++;
                 }
                 sr.Close();
@@ -1225,12 +1222,12 @@ namespace Triap
                     // The tag is the bookmark's position in the menu, which counts only the lines
                     // LoadBookMarks parses (those beginning with '['), so the index-th such line is
                     // dropped and all the others are rewritten unchanged.
-                    if (tArray[i] != null && tArray[i].StartsWith("[") && ++bookmark == index)
+                    if (lines[i] != null && lines[i].StartsWith("[") && ++bookmark == index)
                     {
                         continue;
                     }
                     else
-                        sw.WriteLine(tArray[i]);
+                        sw.WriteLine(lines[i]);
 
                 }
                 sw.Close();

@@ -940,10 +940,10 @@ namespace Triap
 				{
 					// The bar value is read as a share of the bar's Maximum, 1000. Example: value
 					// 250 on a 200 s track gives 0.25 * 200000 / 1000 = 50 s.
-					double d1 = Convert.ToDouble(SeekBar.Value) / SeekBar.Maximum;
-					int secs = Convert.ToInt32(Player.currentMedia.duration * 1000);		
-					double secs2 = d1 * secs / 1000;
-	                Player.Ctlcontrols.currentPosition = secs2;
+					double fraction = Convert.ToDouble(SeekBar.Value) / SeekBar.Maximum;
+					int millisecs = Convert.ToInt32(Player.currentMedia.duration * 1000);		
+					double position = fraction * millisecs / 1000;
+	                Player.Ctlcontrols.currentPosition = position;
 				}
                 else
                     SeekBar.Value = 0;
@@ -1012,18 +1012,18 @@ namespace Triap
 				// not renumbered when items are removed or sorted.
 				int count = lv.Items.Count + 1; 
 				l.Text = media.name;
-				System.Windows.Forms.ListViewItem.ListViewSubItem sub7 = new System.Windows.Forms.ListViewItem.ListViewSubItem(l,media.sourceURL);
-				System.Windows.Forms.ListViewItem.ListViewSubItem sub6 = new System.Windows.Forms.ListViewItem.ListViewSubItem(l,media.getItemInfo("Genre"));
-				System.Windows.Forms.ListViewItem.ListViewSubItem sub5 = new System.Windows.Forms.ListViewItem.ListViewSubItem(l,media.durationString);
-				System.Windows.Forms.ListViewItem.ListViewSubItem sub4 = new System.Windows.Forms.ListViewItem.ListViewSubItem(l,media.getItemInfo("Album"));
-				System.Windows.Forms.ListViewItem.ListViewSubItem sub3 = new System.Windows.Forms.ListViewItem.ListViewSubItem(l,media.getItemInfo("Artist"));
-				System.Windows.Forms.ListViewItem.ListViewSubItem sub2 = new System.Windows.Forms.ListViewItem.ListViewSubItem(l,count.ToString());
-				l.SubItems.Add(sub2);
-				l.SubItems.Add(sub3);
-				l.SubItems.Add(sub4);
-				l.SubItems.Add(sub5);
-				l.SubItems.Add(sub6);
-				l.SubItems.Add(sub7);
+				System.Windows.Forms.ListViewItem.ListViewSubItem lvitemurl = new System.Windows.Forms.ListViewItem.ListViewSubItem(l,media.sourceURL);
+				System.Windows.Forms.ListViewItem.ListViewSubItem lvitemgenre = new System.Windows.Forms.ListViewItem.ListViewSubItem(l,media.getItemInfo("Genre"));
+				System.Windows.Forms.ListViewItem.ListViewSubItem lvitemlength = new System.Windows.Forms.ListViewItem.ListViewSubItem(l,media.durationString);
+				System.Windows.Forms.ListViewItem.ListViewSubItem lvitemalbum = new System.Windows.Forms.ListViewItem.ListViewSubItem(l,media.getItemInfo("Album"));
+				System.Windows.Forms.ListViewItem.ListViewSubItem lvitemartist = new System.Windows.Forms.ListViewItem.ListViewSubItem(l,media.getItemInfo("Artist"));
+				System.Windows.Forms.ListViewItem.ListViewSubItem lvitemindex = new System.Windows.Forms.ListViewItem.ListViewSubItem(l,count.ToString());
+				l.SubItems.Add(lvitemindex);
+				l.SubItems.Add(lvitemartist);
+				l.SubItems.Add(lvitemalbum);
+				l.SubItems.Add(lvitemlength);
+				l.SubItems.Add(lvitemgenre);
+				l.SubItems.Add(lvitemurl);
 				// Duplicates, as judged by IsInCollection, are dropped. When AddToPL is set, the
 				// media is also appended to the live queue, but only if this list's tab is the one
 				// playing and the source URL is not queued yet.
